@@ -4073,7 +4073,7 @@ public class PlayerData : MonoBehaviour
             {
                 社會階級 = "上流階級";
             }
-            else if (錢 > 100000000)
+            else if (錢 >= 100000000)
             {
                 社會階級 = "菁英階級";
             }
