@@ -70,15 +70,19 @@ public class JobTests
         };
         Scene s = 遊玩.開局();
         PlayerData p = s.玩家;
+        HashSet<string> 抽到 = new HashSet<string>();
         for (int i = 0; i < 100; i++)
         {
             s.Press("RandomPlayerFather");
             s.Press("RandomPlayerMother");
+            抽到.Add(p.PlayerFatherText.text);
+            抽到.Add(p.PlayerMotherText.text);
             (int 低, int 高) = 衣著等級[p.PlayerFatherText.text.TrimEnd('男')];
             Assert.InRange(p.FatherSocialLevel, 低, 高);
             (低, 高) = 衣著等級[p.PlayerMotherText.text.TrimEnd('女')];
             Assert.InRange(p.MotherSocialLevel, 低, 高);
         }
+        Assert.Equal(10, 抽到.Count);
         s.Press("AnswerFatherLevel");
         Assert.Equal(階級[p.FatherSocialLevel - 1], p.PlayerFatherAnswerText.text);
         s.Press("CloseAnswerPlayerFather");

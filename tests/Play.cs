@@ -47,7 +47,8 @@ static class 遊玩
     public static void 按到(Scene s, string 文字)
     {
         PlayerData p = s.玩家;
-        while (true)
+        // A chain that never ends fails the test instead of hanging it.
+        for (int 次 = 0; 次 < 1000; 次++)
         {
             if (p.標準事件開始.activeSelf)
             {
@@ -66,6 +67,7 @@ static class 遊玩
                 return;
             }
         }
+        Assert.Fail("按了1000次仍未結束");
     }
 
     // Plays 次數 two-choice events, left and right in turn, checking that each result changes the
