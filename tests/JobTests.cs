@@ -373,13 +373,8 @@ public class JobTests
     [Fact]
     public void 死亡()
     {
-        Scene s = 遊玩.童年();
+        Scene s = 遊玩.面對死神(-1);
         PlayerData p = s.玩家;
-        s.Press("渡過這個月");
-        遊玩.按到(s, "你渡過了這個月");
-        p.生命 = -1;
-        s.Press("關閉標準彈窗");
-        Assert.Contains("你因為: 生命耗盡來到了死神的面前", 遊玩.彈窗(p));
         Assert.False(p.是否活著);
         p.死亡亂數 = 1;
         s.Press("關閉標準彈窗");

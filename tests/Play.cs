@@ -42,6 +42,18 @@ static class 遊玩
         return s;
     }
 
+    // A month whose report leaves 生命 below 0, up to the struggle popup of the death check.
+    public static Scene 面對死神(int 生命)
+    {
+        Scene s = 童年();
+        s.Press("渡過這個月");
+        按到(s, "你渡過了這個月");
+        s.玩家.生命 = 生命;
+        s.Press("關閉標準彈窗");
+        Assert.Contains("你因為: 生命耗盡來到了死神的面前", 彈窗(s.玩家));
+        return s;
+    }
+
     // Presses on whatever is open (the right choice, its result, a popup) until a popup shows 文字,
     // or, with null, until nothing is open.
     public static void 按到(Scene s, string 文字)

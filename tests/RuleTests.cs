@@ -178,12 +178,8 @@ public class RuleTests
     [Fact]
     public void 逃過死亡_生命恢復_繼續遊戲()
     {
-        Scene s = 遊玩.童年();
+        Scene s = 遊玩.面對死神(-5);
         PlayerData p = s.玩家;
-        s.Press("渡過這個月");
-        遊玩.按到(s, "你渡過了這個月");
-        p.生命 = -5;
-        s.Press("關閉標準彈窗");
         p.死亡亂數 = 6;
         s.Press("關閉標準彈窗");
         Assert.Contains("你成功掙脫了死神的魔掌", 遊玩.彈窗(p));
