@@ -2193,7 +2193,7 @@ public class PlayerData : MonoBehaviour
         // Half the fund is lost each month, and 1% is regained per market point. The two cancel at
         // market 50, and a small skill bonus is added. For example, a fund of 1000000 at market 50
         // with skill 20 gives −500000 + 500000 + 571 = +571.
-        基金收支 = -(私人基金/2)+(私人基金/100*(投資市場景氣))+(私人基金*投資理財/10/3500);
+        基金收支 = -(私人基金/2)+(私人基金/100*(投資市場景氣))+(int)((long)私人基金*投資理財/10/3500);
 
         收入 = 職業收入 + 零用金 + 房地產收入 + 店鋪收入;
         支出 = 生活開銷 + 房地產開銷 + 店鋪開銷;

@@ -66,6 +66,9 @@ public class RuleTests
         Assert.Equal(收入 - 支出 + 基金, p.錢);
         Assert.Contains("房地產開銷: 20000\n店鋪開銷: 100000", 報告);
         Assert.Contains("本月收支總和:　" + p.錢, 報告);
+        (p.錢, p.房地產, p.店鋪, p.職業收入, p.私人基金, p.投資理財) = (0, 0, 0, 0, 30000000, 99);
+        p.每月收支報告();
+        Assert.Equal(-10000 - 15000000 + 300000 * p.投資市場景氣 + 84857, p.錢);
     }
 
     [Fact]
