@@ -2103,7 +2103,6 @@ public class PlayerData : MonoBehaviour
         int 支出 = 0;
         int 收入 = 0;
         int 生活開銷 = 0;
-        int 生活收入 = 0;
 
         // At exactly 18, neither living costs (age > 18) nor pocket money (age < 18) apply.
         if(年齡>18)
