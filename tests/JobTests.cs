@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Xunit;
 
-// One test for each job in ../shared/jobs.md, pressed as a player would.
+// One test for each job of the game, pressed as a player would.
 public class JobTests
 {
     [Fact]
